@@ -165,17 +165,17 @@ namespace Visual_File_Splitter
         if (Settings.Default.Splitting == 0)
         {
           int count = (int)MainForm.tsnSplitSplitting.Value;
-          // Each piece gets the integer quotient; for example 3,000 bytes in 3 pieces gives 1,000
-          // bytes each.
+          // Each piece gets the integer quotient and the last one what is left; for example 1,000
+          // bytes in 3 pieces gives 333, 333 and 334 bytes.
           long splitSize = splitLength / count;
           var list = MainForm.lsvSplit;
           list.BeginUpdate();
           list.Items.Clear();
           for (int i = 0; i < count; i++)
           {
-            // Shrinks the final piece to whatever is left so the listed sizes never exceed the
-            // file length.
-            if (splitLength < splitSize)
+            // The final piece takes whatever is left, so the listed sizes add up to the file
+            // length.
+            if (splitLength < splitSize || i == count - 1)
               splitSize = splitLength;
             // The suffix always has three digits (.000, .001, …), which is what JoinForward strips
             // and what limits a split to 1000 pieces.
@@ -532,11 +532,11 @@ namespace Visual_File_Splitter
           Text = null;
       }
       /// <summary>
-      /// Only the size is taken; Text stays null, so ToString returns null for such an item.
+      /// Takes the name and the size; a size that does not parse leaves Size at 0.
       /// </summary>
       public ComboBoxItem(string text, string size)
       {
-        Text = null;
+        Text = text;
         Size = 0;
         long.TryParse(size, out Size);
       }
@@ -570,11 +570,12 @@ namespace Visual_File_Splitter
         sb.AppendLine("ECHO.");
         sb.AppendFormat("ECHO {0}", Resources.BatAllPresent); sb.AppendLine();
 
-        foreach (string trs in fileNames)
-        {
-          sb.AppendFormat("IF NOT EXIST \"{0}\" GOTO Error", trs);
-          sb.AppendLine();
-        }
+        if (Settings.Default.BatchCheckFiles)
+          foreach (string trs in fileNames)
+          {
+            sb.AppendFormat("IF NOT EXIST \"{0}\" GOTO Error", trs);
+            sb.AppendLine();
+          }
       }
       // The rebuilt file gets the source file's own name and is created next to the pieces.
       string jfile = Path.GetFileName(MainForm.tstSplitFile.Text);

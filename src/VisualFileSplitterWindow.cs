@@ -101,12 +101,13 @@ namespace Visual_File_Splitter
             FN.SetPanel((VFSSiteInfo)Settings.Default.Site);
             frmVisualFileSplitter_Resize(sender, e);
             FN.SetSortOnLoad(Settings.Default.SortOnLoad);
+            FN.SetSplitting(Settings.Default.Splitting == 0);
             var commandLineArgs = Environment.GetCommandLineArgs();
             // Every argument after the program path is treated as a piece to join, so launching
             // with files switches straight to the join view.
             if (commandLineArgs.Length > 1)
             {
-                FN.SetSplitting(false);
+                FN.SetPanel(VFSSiteInfo.Join);
                 var num = 1;
                 int num2;
                 do
@@ -118,10 +119,6 @@ namespace Visual_File_Splitter
 
                 FN.JoinForward();
                 FN.SetStatus();
-            }
-            else
-            {
-                FN.SetSplitting(Settings.Default.Splitting == 0);
             }
 
             FN.SetMenu();
