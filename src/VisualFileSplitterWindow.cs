@@ -358,6 +358,7 @@ namespace Visual_File_Splitter
 
             // The split source box is shown in red when the file does not exist.
             tstSplitFile.ForeColor = flag ? SystemColors.WindowText : Color.Red;
+            FN.SetMenu();
         }
 
         private void csmByCount_Click(object sender, EventArgs e)
