@@ -12,11 +12,16 @@ namespace BInfo
         {
             var help = (ToolStripMenuItem)menuStrip.Items[menuStrip.Items.Count - 1];
             help.DropDownItems.Add(new ToolStripSeparator());
-            help.DropDownItems.Add("&About " + Application.ProductName, null, (sender, e) =>
+            help.DropDownItems.Add("&About", null, (sender, e) =>
+            {
+                // The program that owns the menu.
+                var program = menuStrip.FindForm().GetType().Assembly;
+                string product = program.GetCustomAttribute<AssemblyProductAttribute>().Product;
                 MessageBox.Show(menuStrip.FindForm(),
-                    string.Format("{0}\nVersion {1}\nCopyright (c) {2}", Application.ProductName,
-                        Application.ProductVersion, BInfoMenuStrip.ApplicationCopyright),
-                    Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Information));
+                    string.Format("{0}\nVersion {1}\nCopyright (c) {2}", product, program.GetName().Version,
+                        program.GetCustomAttribute<AssemblyCopyrightAttribute>().Copyright),
+                    product, MessageBoxButtons.OK, MessageBoxIcon.Information);
+            });
         }
     }
 

@@ -99,9 +99,20 @@ namespace VisualFileSplitter.Tests
             return (T)parent.Controls.Find(name, true).Single();
         }
 
-        internal static void Click(this Control parent, string button)
+        internal static void Press(this Control parent, string button)
         {
             parent.Find<Button>(button).PerformClick();
+        }
+
+        internal static ToolStripItem MenuItem(this Form form, string name)
+        {
+            return All(form.MainMenuStrip.Items).Single(item => item.Name == name);
+        }
+
+        private static IEnumerable<ToolStripItem> All(ToolStripItemCollection items)
+        {
+            return items.Cast<ToolStripItem>().SelectMany(item => new[] { item }.Concat(
+                item is ToolStripDropDownItem menu ? All(menu.DropDownItems) : Enumerable.Empty<ToolStripItem>()));
         }
 
         internal static string[] Names(this ListView list)
