@@ -2,9 +2,12 @@ using System;
 using System.Drawing;
 using System.Globalization;
 using System.IO;
+using System.Configuration;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
+using System.Xml.Linq;
 using Visual_File_Splitter;
 using Visual_File_Splitter.Properties;
 using Xunit;
@@ -31,6 +34,23 @@ namespace VisualFileSplitter.Tests
             var next = Start();
             Assert.Equal(VFSSiteInfo.Join, next.oSiteInfo);
             Assert.Equal(new Rectangle(30, 40, 500, 300), next.Bounds);
+        }
+
+        [Fact]
+        public void SavingWritesTheSettingsThatStillHoldTheirDefaults()
+        {
+            // Mono's settings file, read as the next start of the program reads it.
+            var file = (string)typeof(SettingsProvider).Assembly.GetType("System.Configuration.CustomizableFileSettingsProvider")
+                .GetProperty("UserLocalFullPath", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            File.Delete(file);
+            var settings = new Settings { Site = 1 };
+            settings.Save();
+
+            var saved = XDocument.Load(file).Descendants("setting").ToDictionary(s => (string)s.Attribute("name"), s => s.Element("value"));
+            Assert.Equal("1", saved["Site"].Value);
+            Assert.Equal("EN", saved["LangID"].Value);
+            Assert.Equal("True", saved["BatchBat"].Value);
+            Assert.Equal(6, saved["Sizes"].Descendants("string").Count());
         }
 
         [Fact]
