@@ -16,7 +16,7 @@ namespace Visual_File_Splitter
             NumericUpDown.ValueChanged += (sender, e) => OnTextChanged(e);
         }
 
-        public NumericUpDown NumericUpDown { get { return (NumericUpDown)Control; } }
+        private NumericUpDown NumericUpDown { get { return (NumericUpDown)Control; } }
 
         public decimal Value
         {
