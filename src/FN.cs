@@ -230,6 +230,7 @@ namespace Visual_File_Splitter
         }
       }
       SetStatus();
+      SetMenu();
     }
 
     ///<summary>Repair the relations between the columns of the list</summary>

@@ -69,6 +69,30 @@ namespace VisualFileSplitter.Tests
         }
 
         [Fact]
+        public void CreateIsOnWhileTheListHoldsMoreThanOnePieceAcrossSizeAndModeChanges()
+        {
+            Settings.Default.Sizes.Clear();
+            Settings.Default.Sizes.AddRange(new[] { "Small|1024", "Large|65536" });
+            Settings.Default.Splitting = 1;
+            var window = Start();
+            window.tstSplitFile.Text = NewFile("r.bin", 60000);
+            Assert.Equal(59, window.lsvSplit.Items.Count);
+            Assert.True(window.menCreate.Enabled);
+
+            window.tscSplitSplitter.SelectedIndex = 1;
+            Assert.Single(window.lsvSplit.Items);
+            Assert.False(window.menCreate.Enabled);
+
+            window.csmByCount.PerformClick();
+            Assert.Equal(2, window.lsvSplit.Items.Count);
+            Assert.True(window.tsbCreate.Enabled);
+
+            window.tsbSplitSplitting.PerformClick();
+            Assert.Single(window.lsvSplit.Items);
+            Assert.False(window.tsbCreate.Enabled);
+        }
+
+        [Fact]
         public void CreateRefusesAnEmptyOrMissingSource()
         {
             var window = Start();
