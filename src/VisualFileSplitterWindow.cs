@@ -155,6 +155,7 @@ namespace Visual_File_Splitter
         private void menNew_Click(object sender, EventArgs e)
         {
             FN.CurrentList.Items.Clear();
+            FN.SetStatus();
             FN.SetMenu();
         }
 
@@ -225,6 +226,7 @@ namespace Visual_File_Splitter
                 }
             }
 
+            FN.SetStatus();
             FN.SetMenu();
         }
 
@@ -275,6 +277,7 @@ namespace Visual_File_Splitter
         {
             FN.SetPanel(VFSSiteInfo.Split);
             frmVisualFileSplitter_Resize(this, null);
+            FN.SetStatus();
             FN.SetMenu();
         }
 
@@ -282,6 +285,7 @@ namespace Visual_File_Splitter
         {
             FN.SetPanel(VFSSiteInfo.Join);
             frmVisualFileSplitter_Resize(this, null);
+            FN.SetStatus();
             FN.SetMenu();
         }
 
@@ -354,6 +358,7 @@ namespace Visual_File_Splitter
             else
             {
                 lsvSplit.Items.Clear();
+                FN.SetStatus();
             }
 
             // The split source box is shown in red when the file does not exist.

@@ -64,14 +64,27 @@ namespace VisualFileSplitter.Tests
         [Fact]
         public void StatusBarShowsTheTotalAndCountOfTheCurrentList()
         {
-            var window = Start();
-            window.tstSplitFile.Text = NewFile("q.bin", 3072);
-            window.tsnSplitSplitting.Value = 3;
+            var window = Start(NewFile("s.000", 10), NewFile("s.001", 10), NewFile("s.002", 10));
+            window.lsvJoin.Items[0].Selected = true;
+            window.menRemove.PerformClick();
+            Assert.Equal(string.Format(window.sCount, 2), window.tslCount.Text);
+            window.menNew.PerformClick();
+            Assert.Equal(string.Format(window.sCount, 0), window.tslCount.Text);
 
+            window.tsbSplit.PerformClick();
+            string source = NewFile("q.bin", 3072);
+            window.tstSplitFile.Text = source;
+            window.tsnSplitSplitting.Value = 3;
             Assert.Equal(string.Format(window.sTotal, FN.FormatSize(3072)), window.tslTotal.Text);
             Assert.Equal(string.Format(window.sCount, 3), window.tslCount.Text);
+
             window.menJoin.PerformClick();
-            FN.SetStatus();
+            Assert.Equal(string.Format(window.sTotal, FN.FormatSize(0)), window.tslTotal.Text);
+            window.tsbSplit.PerformClick();
+            Assert.Equal(string.Format(window.sCount, 3), window.tslCount.Text);
+
+            // A source path that does not exist clears the list.
+            window.tstSplitFile.Text = source + ".gone";
             Assert.Equal(string.Format(window.sCount, 0), window.tslCount.Text);
         }
 
