@@ -329,6 +329,9 @@ namespace Visual_File_Splitter
 
         private void tstSplitFile_TextChanged(object sender, EventArgs e)
         {
+            // A new source file forgets the folder chosen for the last one, so the folder question
+            // is asked again.
+            sSplitFolder = null;
             var text = tstSplitFile.Text;
             var flag = File.Exists(text);
             var flag2 = flag;

@@ -125,15 +125,15 @@ namespace VisualFileSplitter.Tests
             Settings.Default.OutFolderQuestionAlways = true;
             var window = Start();
 
-            var asked = Ui.Answering(() =>
-            {
-                window.tstSplitFile.Text = NewFile("e.bin", 100);
-                window.tsnSplitSplitting.Value = 4;
-            }, dialog => DialogResult.Cancel);
+            Assert.Single(Ui.Answering(() => window.tstSplitFile.Text = NewFile("e.bin", 100), dialog => DialogResult.Cancel));
 
-            // A cancelled question counts as answered, and the pieces stay beside the source.
-            Assert.Single(asked);
+            // A new list for the same file does not ask again. A cancelled question counts as
+            // answered, and the pieces stay beside the source.
+            Assert.Empty(Ui.Answering(() => window.tsnSplitSplitting.Value = 4, dialog => DialogResult.Cancel));
             Assert.Equal(Path.Combine(Dir, "e.bin.003"), window.lsvSplit.Items[3].Text);
+
+            // A new source file is asked about again.
+            Assert.Single(Ui.Answering(() => window.tstSplitFile.Text = NewFile("f.bin", 100), dialog => DialogResult.Cancel));
         }
     }
 }

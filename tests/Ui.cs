@@ -72,20 +72,27 @@ namespace VisualFileSplitter.Tests
 
         /// <summary>
         /// Runs the action; each modal form it opens is handed to answer, which fills it in and
-        /// returns the button to close it with. Returns the texts of the forms that opened.
+        /// returns the button to close it with. Returns the texts of the forms that opened; a form
+        /// shown twice during one action counts once.
         /// </summary>
         internal static List<string> Answering(Action action, Func<Form, DialogResult> answer = null)
         {
             var texts = new List<string>();
-            var seen = new HashSet<Form>();
+            var answers = new Dictionary<Form, DialogResult>();
             var timer = new Timer { Interval = 50 };
             timer.Tick += (sender, e) =>
             {
-                foreach (var form in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible && seen.Add(f)).ToList())
+                foreach (var form in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible).ToList())
                 {
-                    var field = form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
-                    texts.Add(field != null ? (string)field.GetValue(form) : form.Text);
-                    form.DialogResult = answer != null ? answer(form) : DialogResult.OK;
+                    if (!answers.ContainsKey(form))
+                    {
+                        var field = form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                        texts.Add(field != null ? (string)field.GetValue(form) : form.Text);
+                        answers[form] = answer != null ? answer(form) : DialogResult.OK;
+                    }
+                    // Mono forgets an answer given while a dialog shown again has not yet entered
+                    // its modal loop, so the answer is given on every tick until it closes.
+                    form.DialogResult = answers[form];
                 }
             };
             timer.Start();
