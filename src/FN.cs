@@ -4,6 +4,7 @@ using System.Text;
 using System.IO;
 using System.Windows.Forms;
 using System.Drawing;
+using System.Globalization;
 using Visual_File_Splitter.Properties;
 
 namespace Visual_File_Splitter
@@ -635,10 +636,9 @@ namespace Visual_File_Splitter
         sb.AppendLine(":Ende");
       }
 
-      // Written into the folder of the pieces under "<name>.bat". Windows-1252 is used so
-      // non-ASCII characters in names and messages are encoded as a single byte per character, as
-      // the console batch interpreter expects.
-      File.WriteAllText(Path.Combine(MainForm.sSplitFolder, jfile + ".bat"), sb.ToString(), Encoding.GetEncoding("Windows-1252"));
+      // Written into the folder of the pieces under "<name>.bat". The OEM code page is used so
+      // non-ASCII characters in names and messages read as the console batch interpreter expects.
+      File.WriteAllText(Path.Combine(MainForm.sSplitFolder, jfile + ".bat"), sb.ToString(), Encoding.GetEncoding(CultureInfo.CurrentCulture.TextInfo.OEMCodePage));
     }
   }
 }

@@ -8,13 +8,20 @@ namespace VisualFileSplitter.Tests
 {
     public class BatchTests : WindowTest
     {
-        private string[] Batch()
+        private string[] Batch(string name = "f.bin")
         {
             var window = Start();
-            window.tstSplitFile.Text = NewFile("f.bin", 300);
+            window.tstSplitFile.Text = NewFile(name, 300);
             window.tsnSplitSplitting.Value = 3;
             FN.CreateBat();
-            return File.ReadAllLines(Path.Combine(Dir, "f.bin.bat"), Encoding.GetEncoding("Windows-1252"));
+            // The console reads a batch file in the OEM code page (850 for en-GB).
+            return File.ReadAllLines(Path.Combine(Dir, name + ".bat"), Encoding.GetEncoding(850));
+        }
+
+        [Fact]
+        public void NamesNonAsciiPiecesAsTheConsoleReadsThem()
+        {
+            Assert.Contains("COPY /B /V \"größe.bin\" + \"größe.bin.002\"", Batch("größe.bin"));
         }
 
         [Fact]
