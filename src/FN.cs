@@ -437,12 +437,12 @@ namespace Visual_File_Splitter
                 }
               }
             }
+            if (Settings.Default.BatchBat)
+              CreateBat();
+            MessageBox.Show(MainForm, string.Format(Resources.MsgSplitOK, MainForm.lsvSplit.Items.Count),
+               Resources.CreatedFiles, MessageBoxButtons.OK, MessageBoxIcon.Information);
           }
           catch (Exception ex) { ErrorBox(ex.Message); }
-          if (Settings.Default.BatchBat)
-            CreateBat();
-          MessageBox.Show(MainForm, string.Format(Resources.MsgSplitOK, MainForm.lsvSplit.Items.Count),
-             Resources.CreatedFiles, MessageBoxButtons.OK, MessageBoxIcon.Information);
 
           SetProgress(false);
         }
