@@ -63,6 +63,7 @@ namespace Visual_File_Splitter
             resources.ApplyResources(this.btnOK, "btnOK");
             this.btnOK.BackgroundImage = null;
             this.btnOK.DialogResult = System.Windows.Forms.DialogResult.OK;
+            this.btnOK.Enabled = false;
             this.btnOK.Font = null;
             this.hlpMedium.SetHelpKeyword(this.btnOK, null);
             this.hlpMedium.SetHelpNavigator(this.btnOK, ((System.Windows.Forms.HelpNavigator)(resources.GetObject("btnOK.HelpNavigator"))));

@@ -55,8 +55,9 @@ namespace Visual_File_Splitter
                     }
                 }
 
-            // When editing, the name is read-only, so only a changed size enables OK.
-            btnOK.Enabled = ((name != _name) || ((Decimal)nudByte.Value != _bytes));
+            // An entry needs a name. When editing, the name is read-only, so only a changed size
+            // enables OK.
+            btnOK.Enabled = name.Length != 0 && ((name != _name) || ((Decimal)nudByte.Value != _bytes));
         }
 
         private void btnOK_Click(Object sender, EventArgs e)

@@ -55,8 +55,10 @@ namespace VisualFileSplitter.Tests
             options.Find<TabControl>("tbcOptions").SelectedIndex = 3;
 
             var duplicate = false;
+            var unnamed = false;
             Ui.Answering(() => options.Press("btnSizeAdd"), size =>
             {
+                unnamed = !size.Find<Button>("btnOK").Enabled;
                 size.Find<TextBox>("txtName").Text = "CD 700 MB";
                 duplicate = !size.Find<Button>("btnOK").Enabled;
                 size.Find<TextBox>("txtName").Text = "DVD";
@@ -64,6 +66,7 @@ namespace VisualFileSplitter.Tests
                 size.Press("btnOK");
                 return DialogResult.OK;
             });
+            Assert.True(unnamed);
             Assert.True(duplicate);
             Assert.Contains("DVD|2147483647", Rows(list));
 
