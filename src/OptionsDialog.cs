@@ -246,6 +246,7 @@ namespace Visual_File_Splitter
 			SizeDialog dlg = new SizeDialog(lsvSize, null);
 			// Zeigt den Dialog
 			dlg.ShowDialog(this);
+			dlg.Dispose();
 
 			Item_Changed(sender, e);
 		}
@@ -300,6 +301,7 @@ namespace Visual_File_Splitter
 				SizeDialog dlg = new SizeDialog(lsvSize, lsvSize.FocusedItem);
 				// Zeigt den Dialog
 				dlg.ShowDialog(this);
+				dlg.Dispose();
 
 				Item_Changed(sender, e);
 			}
