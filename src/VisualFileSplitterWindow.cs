@@ -291,11 +291,11 @@ namespace Visual_File_Splitter
 
         private void menSort_Click(object sender, EventArgs e)
         {
-            // Turns sorting on only for the SetMenu call and then switches it back off, so that
-            // one sort runs without changing the load option.
+            // Turns sorting on only for the SetMenu call and then restores the load option, so
+            // that one sort runs without changing it.
             FN.SetSortOnLoad(true);
             FN.SetMenu();
-            FN.SetSortOnLoad(false);
+            FN.SetSortOnLoad(Settings.Default.SortOnLoad);
         }
 
         private void menOptions_Click(object sender, EventArgs e)
