@@ -2,7 +2,7 @@ namespace Visual_File_Splitter
 {
   partial class VisualFileSplitterWindow
   {
-    private System.ComponentModel.IContainer components = (System.ComponentModel.IContainer) null;
+    private System.ComponentModel.IContainer components = null;
     private System.Windows.Forms.MenuStrip menMenu;
     private System.Windows.Forms.OpenFileDialog ofdSplit;
     private System.Windows.Forms.OpenFileDialog ofdJoin;
@@ -168,200 +168,200 @@ namespace Visual_File_Splitter
       this.SuspendLayout();
       this.menMenu.Items.AddRange(new System.Windows.Forms.ToolStripItem[4]
       {
-        (System.Windows.Forms.ToolStripItem) this.menFile,
-        (System.Windows.Forms.ToolStripItem) this.menEdit,
-        (System.Windows.Forms.ToolStripItem) this.menExtra,
-        (System.Windows.Forms.ToolStripItem) this.menHelp
+        this.menFile,
+        this.menEdit,
+        this.menExtra,
+        this.menHelp
       });
-      componentResourceManager.ApplyResources((object) this.menMenu, "menMenu");
+      componentResourceManager.ApplyResources(this.menMenu, "menMenu");
       this.menMenu.Name = "menMenu";
       this.menFile.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[7]
       {
-        (System.Windows.Forms.ToolStripItem) this.menNew,
-        (System.Windows.Forms.ToolStripItem) this.toolStripMenuItem2,
-        (System.Windows.Forms.ToolStripItem) this.menOpen,
-        (System.Windows.Forms.ToolStripItem) this.toolStripMenuItem3,
-        (System.Windows.Forms.ToolStripItem) this.menCreate,
-        (System.Windows.Forms.ToolStripItem) this.toolStripMenuItem4,
-        (System.Windows.Forms.ToolStripItem) this.menQuit
+        this.menNew,
+        this.toolStripMenuItem2,
+        this.menOpen,
+        this.toolStripMenuItem3,
+        this.menCreate,
+        this.toolStripMenuItem4,
+        this.menQuit
       });
       this.menFile.Name = "menFile";
-      componentResourceManager.ApplyResources((object) this.menFile, "menFile");
-      this.menNew.Image = (System.Drawing.Image) global::Visual_File_Splitter.Properties.Resources.New_16x16;
+      componentResourceManager.ApplyResources(this.menFile, "menFile");
+      this.menNew.Image = global::Visual_File_Splitter.Properties.Resources.New_16x16;
       this.menNew.Name = "menNew";
-      componentResourceManager.ApplyResources((object) this.menNew, "menNew");
+      componentResourceManager.ApplyResources(this.menNew, "menNew");
       this.menNew.Click += new System.EventHandler(this.menNew_Click);
       this.toolStripMenuItem2.Name = "toolStripMenuItem2";
-      componentResourceManager.ApplyResources((object) this.toolStripMenuItem2, "toolStripMenuItem2");
-      this.menOpen.Image = (System.Drawing.Image) global::Visual_File_Splitter.Properties.Resources.Open_16x16;
+      componentResourceManager.ApplyResources(this.toolStripMenuItem2, "toolStripMenuItem2");
+      this.menOpen.Image = global::Visual_File_Splitter.Properties.Resources.Open_16x16;
       this.menOpen.Name = "menOpen";
-      componentResourceManager.ApplyResources((object) this.menOpen, "menOpen");
+      componentResourceManager.ApplyResources(this.menOpen, "menOpen");
       this.menOpen.Click += new System.EventHandler(this.menOpen_Click);
       this.toolStripMenuItem3.Name = "toolStripMenuItem3";
-      componentResourceManager.ApplyResources((object) this.toolStripMenuItem3, "toolStripMenuItem3");
-      this.menCreate.Image = (System.Drawing.Image) global::Visual_File_Splitter.Properties.Resources.Save_16x16;
+      componentResourceManager.ApplyResources(this.toolStripMenuItem3, "toolStripMenuItem3");
+      this.menCreate.Image = global::Visual_File_Splitter.Properties.Resources.Save_16x16;
       this.menCreate.Name = "menCreate";
-      componentResourceManager.ApplyResources((object) this.menCreate, "menCreate");
+      componentResourceManager.ApplyResources(this.menCreate, "menCreate");
       this.menCreate.Click += new System.EventHandler(this.menCreate_Click);
       this.toolStripMenuItem4.Name = "toolStripMenuItem4";
-      componentResourceManager.ApplyResources((object) this.toolStripMenuItem4, "toolStripMenuItem4");
-      this.menQuit.Image = (System.Drawing.Image) global::Visual_File_Splitter.Properties.Resources.Close_16x16;
+      componentResourceManager.ApplyResources(this.toolStripMenuItem4, "toolStripMenuItem4");
+      this.menQuit.Image = global::Visual_File_Splitter.Properties.Resources.Close_16x16;
       this.menQuit.Name = "menQuit";
-      componentResourceManager.ApplyResources((object) this.menQuit, "menQuit");
+      componentResourceManager.ApplyResources(this.menQuit, "menQuit");
       this.menQuit.Click += new System.EventHandler(this.menQuit_Click);
       this.menEdit.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[4]
       {
-        (System.Windows.Forms.ToolStripItem) this.menRemove,
-        (System.Windows.Forms.ToolStripItem) this.toolStripSeparator2,
-        (System.Windows.Forms.ToolStripItem) this.menUpstairs,
-        (System.Windows.Forms.ToolStripItem) this.menDownward
+        this.menRemove,
+        this.toolStripSeparator2,
+        this.menUpstairs,
+        this.menDownward
       });
       this.menEdit.Name = "menEdit";
-      componentResourceManager.ApplyResources((object) this.menEdit, "menEdit");
-      this.menRemove.Image = (System.Drawing.Image) global::Visual_File_Splitter.Properties.Resources.Delete_16x16;
-      componentResourceManager.ApplyResources((object) this.menRemove, "menRemove");
+      componentResourceManager.ApplyResources(this.menEdit, "menEdit");
+      this.menRemove.Image = global::Visual_File_Splitter.Properties.Resources.Delete_16x16;
+      componentResourceManager.ApplyResources(this.menRemove, "menRemove");
       this.menRemove.Name = "menRemove";
       this.menRemove.Click += new System.EventHandler(this.menRemove_Click);
       this.toolStripSeparator2.Name = "toolStripSeparator2";
-      componentResourceManager.ApplyResources((object) this.toolStripSeparator2, "toolStripSeparator2");
-      this.menUpstairs.Image = (System.Drawing.Image) global::Visual_File_Splitter.Properties.Resources.Up1_16x16;
+      componentResourceManager.ApplyResources(this.toolStripSeparator2, "toolStripSeparator2");
+      this.menUpstairs.Image = global::Visual_File_Splitter.Properties.Resources.Up1_16x16;
       this.menUpstairs.Name = "menUpstairs";
-      componentResourceManager.ApplyResources((object) this.menUpstairs, "menUpstairs");
+      componentResourceManager.ApplyResources(this.menUpstairs, "menUpstairs");
       this.menUpstairs.Click += new System.EventHandler(this.menUpstairs_Click);
-      this.menDownward.Image = (System.Drawing.Image) global::Visual_File_Splitter.Properties.Resources.Down1_16x16;
+      this.menDownward.Image = global::Visual_File_Splitter.Properties.Resources.Down1_16x16;
       this.menDownward.Name = "menDownward";
-      componentResourceManager.ApplyResources((object) this.menDownward, "menDownward");
+      componentResourceManager.ApplyResources(this.menDownward, "menDownward");
       this.menDownward.Click += new System.EventHandler(this.menDownward_Click);
       this.menExtra.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[6]
       {
-        (System.Windows.Forms.ToolStripItem) this.menSplit,
-        (System.Windows.Forms.ToolStripItem) this.menJoin,
-        (System.Windows.Forms.ToolStripItem) this.toolStripSeparator3,
-        (System.Windows.Forms.ToolStripItem) this.menSort,
-        (System.Windows.Forms.ToolStripItem) this.toolStripSeparator8,
-        (System.Windows.Forms.ToolStripItem) this.menOptions
+        this.menSplit,
+        this.menJoin,
+        this.toolStripSeparator3,
+        this.menSort,
+        this.toolStripSeparator8,
+        this.menOptions
       });
       this.menExtra.Name = "menExtra";
-      componentResourceManager.ApplyResources((object) this.menExtra, "menExtra");
+      componentResourceManager.ApplyResources(this.menExtra, "menExtra");
       this.menSplit.Checked = true;
       this.menSplit.CheckState = System.Windows.Forms.CheckState.Checked;
-      this.menSplit.Image = (System.Drawing.Image) global::Visual_File_Splitter.Properties.Resources.Split_16x16;
+      this.menSplit.Image = global::Visual_File_Splitter.Properties.Resources.Split_16x16;
       this.menSplit.Name = "menSplit";
-      componentResourceManager.ApplyResources((object) this.menSplit, "menSplit");
+      componentResourceManager.ApplyResources(this.menSplit, "menSplit");
       this.menSplit.Click += new System.EventHandler(this.menSplit_Click);
-      this.menJoin.Image = (System.Drawing.Image) global::Visual_File_Splitter.Properties.Resources.Join_16x16;
+      this.menJoin.Image = global::Visual_File_Splitter.Properties.Resources.Join_16x16;
       this.menJoin.Name = "menJoin";
-      componentResourceManager.ApplyResources((object) this.menJoin, "menJoin");
+      componentResourceManager.ApplyResources(this.menJoin, "menJoin");
       this.menJoin.Click += new System.EventHandler(this.menJoin_Click);
       this.toolStripSeparator3.Name = "toolStripSeparator3";
-      componentResourceManager.ApplyResources((object) this.toolStripSeparator3, "toolStripSeparator3");
-      this.menSort.Image = (System.Drawing.Image) global::Visual_File_Splitter.Properties.Resources.SortAsc_16x16;
+      componentResourceManager.ApplyResources(this.toolStripSeparator3, "toolStripSeparator3");
+      this.menSort.Image = global::Visual_File_Splitter.Properties.Resources.SortAsc_16x16;
       this.menSort.Name = "menSort";
-      componentResourceManager.ApplyResources((object) this.menSort, "menSort");
+      componentResourceManager.ApplyResources(this.menSort, "menSort");
       this.menSort.Click += new System.EventHandler(this.menSort_Click);
       this.toolStripSeparator8.Name = "toolStripSeparator8";
-      componentResourceManager.ApplyResources((object) this.toolStripSeparator8, "toolStripSeparator8");
-      this.menOptions.Image = (System.Drawing.Image) global::Visual_File_Splitter.Properties.Resources.Options_16x16;
+      componentResourceManager.ApplyResources(this.toolStripSeparator8, "toolStripSeparator8");
+      this.menOptions.Image = global::Visual_File_Splitter.Properties.Resources.Options_16x16;
       this.menOptions.Name = "menOptions";
-      componentResourceManager.ApplyResources((object) this.menOptions, "menOptions");
+      componentResourceManager.ApplyResources(this.menOptions, "menOptions");
       this.menOptions.Click += new System.EventHandler(this.menOptions_Click);
       this.menHelp.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[1]
       {
-        (System.Windows.Forms.ToolStripItem) this.menHelpIndex
+        this.menHelpIndex
       });
       this.menHelp.Name = "menHelp";
-      componentResourceManager.ApplyResources((object) this.menHelp, "menHelp");
-      this.menHelpIndex.Image = (System.Drawing.Image) global::Visual_File_Splitter.Properties.Resources.Help_16x16;
-      componentResourceManager.ApplyResources((object) this.menHelpIndex, "menHelpIndex");
+      componentResourceManager.ApplyResources(this.menHelp, "menHelp");
+      this.menHelpIndex.Image = global::Visual_File_Splitter.Properties.Resources.Help_16x16;
+      componentResourceManager.ApplyResources(this.menHelpIndex, "menHelpIndex");
       this.menHelpIndex.Name = "menHelpIndex";
       this.menHelpIndex.Click += new System.EventHandler(this.menHelpIndex_Click);
       this.toolStripSeparator1.Name = "toolStripSeparator1";
-      componentResourceManager.ApplyResources((object) this.toolStripSeparator1, "toolStripSeparator1");
+      componentResourceManager.ApplyResources(this.toolStripSeparator1, "toolStripSeparator1");
       this.toolStripSeparator4.Name = "toolStripSeparator4";
-      componentResourceManager.ApplyResources((object) this.toolStripSeparator4, "toolStripSeparator4");
+      componentResourceManager.ApplyResources(this.toolStripSeparator4, "toolStripSeparator4");
       this.toolStripSeparator5.Name = "toolStripSeparator5";
-      componentResourceManager.ApplyResources((object) this.toolStripSeparator5, "toolStripSeparator5");
+      componentResourceManager.ApplyResources(this.toolStripSeparator5, "toolStripSeparator5");
       this.tlsTools.GripStyle = System.Windows.Forms.ToolStripGripStyle.Hidden;
       this.tlsTools.Items.AddRange(new System.Windows.Forms.ToolStripItem[11]
       {
-        (System.Windows.Forms.ToolStripItem) this.tsbNew,
-        (System.Windows.Forms.ToolStripItem) this.tsbOpen,
-        (System.Windows.Forms.ToolStripItem) this.tsbCreate,
-        (System.Windows.Forms.ToolStripItem) this.toolStripSeparator1,
-        (System.Windows.Forms.ToolStripItem) this.tsbRemove,
-        (System.Windows.Forms.ToolStripItem) this.toolStripSeparator4,
-        (System.Windows.Forms.ToolStripItem) this.tsbUpstairs,
-        (System.Windows.Forms.ToolStripItem) this.tsbDownward,
-        (System.Windows.Forms.ToolStripItem) this.toolStripSeparator5,
-        (System.Windows.Forms.ToolStripItem) this.tsbSplit,
-        (System.Windows.Forms.ToolStripItem) this.tsbJoin
+        this.tsbNew,
+        this.tsbOpen,
+        this.tsbCreate,
+        this.toolStripSeparator1,
+        this.tsbRemove,
+        this.toolStripSeparator4,
+        this.tsbUpstairs,
+        this.tsbDownward,
+        this.toolStripSeparator5,
+        this.tsbSplit,
+        this.tsbJoin
       });
-      componentResourceManager.ApplyResources((object) this.tlsTools, "tlsTools");
+      componentResourceManager.ApplyResources(this.tlsTools, "tlsTools");
       this.tlsTools.Name = "tlsTools";
       this.tlsTools.ShowItemToolTips = false;
-      this.tsbNew.Image = (System.Drawing.Image) global::Visual_File_Splitter.Properties.Resources.New_16x16;
-      componentResourceManager.ApplyResources((object) this.tsbNew, "tsbNew");
+      this.tsbNew.Image = global::Visual_File_Splitter.Properties.Resources.New_16x16;
+      componentResourceManager.ApplyResources(this.tsbNew, "tsbNew");
       this.tsbNew.Name = "tsbNew";
       this.tsbNew.Click += new System.EventHandler(this.menNew_Click);
-      this.tsbOpen.Image = (System.Drawing.Image) global::Visual_File_Splitter.Properties.Resources.Open_16x16;
-      componentResourceManager.ApplyResources((object) this.tsbOpen, "tsbOpen");
+      this.tsbOpen.Image = global::Visual_File_Splitter.Properties.Resources.Open_16x16;
+      componentResourceManager.ApplyResources(this.tsbOpen, "tsbOpen");
       this.tsbOpen.Name = "tsbOpen";
       this.tsbOpen.Click += new System.EventHandler(this.menOpen_Click);
-      this.tsbCreate.Image = (System.Drawing.Image) global::Visual_File_Splitter.Properties.Resources.Save_16x16;
-      componentResourceManager.ApplyResources((object) this.tsbCreate, "tsbCreate");
+      this.tsbCreate.Image = global::Visual_File_Splitter.Properties.Resources.Save_16x16;
+      componentResourceManager.ApplyResources(this.tsbCreate, "tsbCreate");
       this.tsbCreate.Name = "tsbCreate";
       this.tsbCreate.Click += new System.EventHandler(this.menCreate_Click);
-      this.tsbRemove.Image = (System.Drawing.Image) global::Visual_File_Splitter.Properties.Resources.Delete_16x16;
-      componentResourceManager.ApplyResources((object) this.tsbRemove, "tsbRemove");
+      this.tsbRemove.Image = global::Visual_File_Splitter.Properties.Resources.Delete_16x16;
+      componentResourceManager.ApplyResources(this.tsbRemove, "tsbRemove");
       this.tsbRemove.Name = "tsbRemove";
       this.tsbRemove.Click += new System.EventHandler(this.menRemove_Click);
-      this.tsbUpstairs.Image = (System.Drawing.Image) global::Visual_File_Splitter.Properties.Resources.Up1_16x16;
-      componentResourceManager.ApplyResources((object) this.tsbUpstairs, "tsbUpstairs");
+      this.tsbUpstairs.Image = global::Visual_File_Splitter.Properties.Resources.Up1_16x16;
+      componentResourceManager.ApplyResources(this.tsbUpstairs, "tsbUpstairs");
       this.tsbUpstairs.Name = "tsbUpstairs";
       this.tsbUpstairs.Click += new System.EventHandler(this.menUpstairs_Click);
-      this.tsbDownward.Image = (System.Drawing.Image) global::Visual_File_Splitter.Properties.Resources.Down1_16x16;
-      componentResourceManager.ApplyResources((object) this.tsbDownward, "tsbDownward");
+      this.tsbDownward.Image = global::Visual_File_Splitter.Properties.Resources.Down1_16x16;
+      componentResourceManager.ApplyResources(this.tsbDownward, "tsbDownward");
       this.tsbDownward.Name = "tsbDownward";
       this.tsbDownward.Click += new System.EventHandler(this.menDownward_Click);
       this.tsbSplit.Checked = true;
       this.tsbSplit.CheckState = System.Windows.Forms.CheckState.Checked;
-      this.tsbSplit.Image = (System.Drawing.Image) global::Visual_File_Splitter.Properties.Resources.Split_16x16;
-      componentResourceManager.ApplyResources((object) this.tsbSplit, "tsbSplit");
+      this.tsbSplit.Image = global::Visual_File_Splitter.Properties.Resources.Split_16x16;
+      componentResourceManager.ApplyResources(this.tsbSplit, "tsbSplit");
       this.tsbSplit.Name = "tsbSplit";
       this.tsbSplit.Click += new System.EventHandler(this.menSplit_Click);
-      this.tsbJoin.Image = (System.Drawing.Image) global::Visual_File_Splitter.Properties.Resources.Join_16x16;
-      componentResourceManager.ApplyResources((object) this.tsbJoin, "tsbJoin");
+      this.tsbJoin.Image = global::Visual_File_Splitter.Properties.Resources.Join_16x16;
+      componentResourceManager.ApplyResources(this.tsbJoin, "tsbJoin");
       this.tsbJoin.Name = "tsbJoin";
       this.tsbJoin.Click += new System.EventHandler(this.menJoin_Click);
       this.toolStripSeparator6.Name = "toolStripSeparator6";
-      componentResourceManager.ApplyResources((object) this.toolStripSeparator6, "toolStripSeparator6");
+      componentResourceManager.ApplyResources(this.toolStripSeparator6, "toolStripSeparator6");
       this.toolStripSeparator7.Name = "toolStripSeparator7";
-      componentResourceManager.ApplyResources((object) this.toolStripSeparator7, "toolStripSeparator7");
+      componentResourceManager.ApplyResources(this.toolStripSeparator7, "toolStripSeparator7");
       this.toolStripSeparator9.Name = "toolStripSeparator9";
-      componentResourceManager.ApplyResources((object) this.toolStripSeparator9, "toolStripSeparator9");
+      componentResourceManager.ApplyResources(this.toolStripSeparator9, "toolStripSeparator9");
       this.sstStatus.Items.AddRange(new System.Windows.Forms.ToolStripItem[4]
       {
-        (System.Windows.Forms.ToolStripItem) this.tslReady,
-        (System.Windows.Forms.ToolStripItem) this.tspCreate,
-        (System.Windows.Forms.ToolStripItem) this.tslTotal,
-        (System.Windows.Forms.ToolStripItem) this.tslCount
+        this.tslReady,
+        this.tspCreate,
+        this.tslTotal,
+        this.tslCount
       });
-      componentResourceManager.ApplyResources((object) this.sstStatus, "sstStatus");
+      componentResourceManager.ApplyResources(this.sstStatus, "sstStatus");
       this.sstStatus.Name = "sstStatus";
       this.tslReady.Name = "tslReady";
-      componentResourceManager.ApplyResources((object) this.tslReady, "tslReady");
-      componentResourceManager.ApplyResources((object) this.tspCreate, "tspCreate");
+      componentResourceManager.ApplyResources(this.tslReady, "tslReady");
+      componentResourceManager.ApplyResources(this.tspCreate, "tspCreate");
       this.tspCreate.Name = "tspCreate";
       this.tspCreate.Step = 2;
       this.tslTotal.Name = "tslTotal";
-      componentResourceManager.ApplyResources((object) this.tslTotal, "tslTotal");
+      componentResourceManager.ApplyResources(this.tslTotal, "tslTotal");
       this.tslTotal.Spring = true;
       this.tslCount.Name = "tslCount";
       this.tslCount.Padding = new System.Windows.Forms.Padding(2, 0, 2, 0);
-      componentResourceManager.ApplyResources((object) this.tslCount, "tslCount");
-      this.panSplit.Controls.Add((System.Windows.Forms.Control) this.lsvSplit);
-      this.panSplit.Controls.Add((System.Windows.Forms.Control) this.tlsSplitTool);
-      componentResourceManager.ApplyResources((object) this.panSplit, "panSplit");
+      componentResourceManager.ApplyResources(this.tslCount, "tslCount");
+      this.panSplit.Controls.Add(this.lsvSplit);
+      this.panSplit.Controls.Add(this.tlsSplitTool);
+      componentResourceManager.ApplyResources(this.panSplit, "panSplit");
       this.panSplit.Name = "panSplit";
       this.lsvSplit.Columns.AddRange(new System.Windows.Forms.ColumnHeader[2]
       {
@@ -369,61 +369,61 @@ namespace Visual_File_Splitter
         this.clhSplitSize
       });
       this.lsvSplit.ContextMenuStrip = this.cmsSplitting;
-      componentResourceManager.ApplyResources((object) this.lsvSplit, "lsvSplit");
+      componentResourceManager.ApplyResources(this.lsvSplit, "lsvSplit");
       this.lsvSplit.FullRowSelect = true;
       this.lsvSplit.Name = "lsvSplit";
       this.lsvSplit.UseCompatibleStateImageBehavior = false;
       this.lsvSplit.View = System.Windows.Forms.View.Details;
       this.lsvSplit.SelectedIndexChanged += new System.EventHandler(this.lsvSplit_SelectedIndexChanged);
-      componentResourceManager.ApplyResources((object) this.clhSplitFile, "clhSplitFile");
-      componentResourceManager.ApplyResources((object) this.clhSplitSize, "clhSplitSize");
+      componentResourceManager.ApplyResources(this.clhSplitFile, "clhSplitFile");
+      componentResourceManager.ApplyResources(this.clhSplitSize, "clhSplitSize");
       this.cmsSplitting.Items.AddRange(new System.Windows.Forms.ToolStripItem[2]
       {
-        (System.Windows.Forms.ToolStripItem) this.csmByCount,
-        (System.Windows.Forms.ToolStripItem) this.csmBySize
+        this.csmByCount,
+        this.csmBySize
       });
       this.cmsSplitting.Name = "cmsSplitting";
-      componentResourceManager.ApplyResources((object) this.cmsSplitting, "cmsSplitting");
-      this.csmByCount.Image = (System.Drawing.Image) global::Visual_File_Splitter.Properties.Resources.SplittingCount;
+      componentResourceManager.ApplyResources(this.cmsSplitting, "cmsSplitting");
+      this.csmByCount.Image = global::Visual_File_Splitter.Properties.Resources.SplittingCount;
       this.csmByCount.Name = "csmByCount";
-      componentResourceManager.ApplyResources((object) this.csmByCount, "csmByCount");
+      componentResourceManager.ApplyResources(this.csmByCount, "csmByCount");
       this.csmByCount.Click += new System.EventHandler(this.csmByCount_Click);
-      this.csmBySize.Image = (System.Drawing.Image) global::Visual_File_Splitter.Properties.Resources.CD_Disk_16x16;
+      this.csmBySize.Image = global::Visual_File_Splitter.Properties.Resources.CD_Disk_16x16;
       this.csmBySize.Name = "csmBySize";
-      componentResourceManager.ApplyResources((object) this.csmBySize, "csmBySize");
+      componentResourceManager.ApplyResources(this.csmBySize, "csmBySize");
       this.csmBySize.Click += new System.EventHandler(this.csmBySize_Click);
       this.tlsSplitTool.CanOverflow = false;
       this.tlsSplitTool.ContextMenuStrip = this.cmsSplitting;
       this.tlsSplitTool.GripStyle = System.Windows.Forms.ToolStripGripStyle.Hidden;
       this.tlsSplitTool.Items.AddRange(new System.Windows.Forms.ToolStripItem[8]
       {
-        (System.Windows.Forms.ToolStripItem) this.tslSplitFile,
-        (System.Windows.Forms.ToolStripItem) this.tstSplitFile,
-        (System.Windows.Forms.ToolStripItem) this.tscSplitSplitter,
-        (System.Windows.Forms.ToolStripItem) this.tslSplitPiece,
-        (System.Windows.Forms.ToolStripItem) this.tsnSplitSplitting,
-        (System.Windows.Forms.ToolStripItem) this.tslSplitSplitting,
-        (System.Windows.Forms.ToolStripItem) this.tsbSplitSplitting,
-        (System.Windows.Forms.ToolStripItem) this.tssSeperator
+        this.tslSplitFile,
+        this.tstSplitFile,
+        this.tscSplitSplitter,
+        this.tslSplitPiece,
+        this.tsnSplitSplitting,
+        this.tslSplitSplitting,
+        this.tsbSplitSplitting,
+        this.tssSeperator
       });
-      componentResourceManager.ApplyResources((object) this.tlsSplitTool, "tlsSplitTool");
+      componentResourceManager.ApplyResources(this.tlsSplitTool, "tlsSplitTool");
       this.tlsSplitTool.Name = "tlsSplitTool";
       this.tslSplitFile.Name = "tslSplitFile";
-      componentResourceManager.ApplyResources((object) this.tslSplitFile, "tslSplitFile");
-      componentResourceManager.ApplyResources((object) this.tstSplitFile, "tstSplitFile");
+      componentResourceManager.ApplyResources(this.tslSplitFile, "tslSplitFile");
+      componentResourceManager.ApplyResources(this.tstSplitFile, "tstSplitFile");
       this.tstSplitFile.Name = "tstSplitFile";
       this.tstSplitFile.TextChanged += new System.EventHandler(this.tstSplitFile_TextChanged);
       this.tscSplitSplitter.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
       this.tscSplitSplitter.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
       this.tscSplitSplitter.DropDownWidth = 250;
-      componentResourceManager.ApplyResources((object) this.tscSplitSplitter, "tscSplitSplitter");
+      componentResourceManager.ApplyResources(this.tscSplitSplitter, "tscSplitSplitter");
       this.tscSplitSplitter.Name = "tscSplitSplitter";
       this.tscSplitSplitter.SelectedIndexChanged += new System.EventHandler(this.tscSplitSplitter_SelectedIndexChanged);
       this.tslSplitPiece.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
       this.tslSplitPiece.Name = "tslSplitPiece";
-      componentResourceManager.ApplyResources((object) this.tslSplitPiece, "tslSplitPiece");
+      componentResourceManager.ApplyResources(this.tslSplitPiece, "tslSplitPiece");
       this.tsnSplitSplitting.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
-      componentResourceManager.ApplyResources((object) this.tsnSplitSplitting, "tsnSplitSplitting");
+      componentResourceManager.ApplyResources(this.tsnSplitSplitting, "tsnSplitSplitting");
       this.tsnSplitSplitting.Maximum = new decimal(new int[4]
       {
         999,
@@ -449,21 +449,21 @@ namespace Visual_File_Splitter
       this.tsnSplitSplitting.TextChanged += new System.EventHandler(this.tsnSplitSplitting_TextChanged);
       this.tslSplitSplitting.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
       this.tslSplitSplitting.Name = "tslSplitSplitting";
-      componentResourceManager.ApplyResources((object) this.tslSplitSplitting, "tslSplitSplitting");
+      componentResourceManager.ApplyResources(this.tslSplitSplitting, "tslSplitSplitting");
       this.tsbSplitSplitting.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
       this.tsbSplitSplitting.Checked = true;
       this.tsbSplitSplitting.CheckState = System.Windows.Forms.CheckState.Checked;
       this.tsbSplitSplitting.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-      this.tsbSplitSplitting.Image = (System.Drawing.Image) global::Visual_File_Splitter.Properties.Resources.SplittingCount;
-      componentResourceManager.ApplyResources((object) this.tsbSplitSplitting, "tsbSplitSplitting");
+      this.tsbSplitSplitting.Image = global::Visual_File_Splitter.Properties.Resources.SplittingCount;
+      componentResourceManager.ApplyResources(this.tsbSplitSplitting, "tsbSplitSplitting");
       this.tsbSplitSplitting.Name = "tsbSplitSplitting";
       this.tsbSplitSplitting.Click += new System.EventHandler(this.tsbSplitSplitting_Click);
       this.tssSeperator.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
       this.tssSeperator.Name = "tssSeperator";
-      componentResourceManager.ApplyResources((object) this.tssSeperator, "tssSeperator");
-      this.panJoin.Controls.Add((System.Windows.Forms.Control) this.lsvJoin);
-      this.panJoin.Controls.Add((System.Windows.Forms.Control) this.tlsJoinTool);
-      componentResourceManager.ApplyResources((object) this.panJoin, "panJoin");
+      componentResourceManager.ApplyResources(this.tssSeperator, "tssSeperator");
+      this.panJoin.Controls.Add(this.lsvJoin);
+      this.panJoin.Controls.Add(this.tlsJoinTool);
+      componentResourceManager.ApplyResources(this.panJoin, "panJoin");
       this.panJoin.Name = "panJoin";
       this.lsvJoin.AllowDrop = true;
       this.lsvJoin.Columns.AddRange(new System.Windows.Forms.ColumnHeader[2]
@@ -471,7 +471,7 @@ namespace Visual_File_Splitter
         this.clhJoinFile,
         this.clhJoinSize
       });
-      componentResourceManager.ApplyResources((object) this.lsvJoin, "lsvJoin");
+      componentResourceManager.ApplyResources(this.lsvJoin, "lsvJoin");
       this.lsvJoin.FullRowSelect = true;
       this.lsvJoin.Name = "lsvJoin";
       this.lsvJoin.UseCompatibleStateImageBehavior = false;
@@ -479,40 +479,40 @@ namespace Visual_File_Splitter
       this.lsvJoin.SelectedIndexChanged += new System.EventHandler(this.lsvJoin_SelectedIndexChanged);
       this.lsvJoin.DragDrop += new System.Windows.Forms.DragEventHandler(this.lsvJoin_DragDrop);
       this.lsvJoin.DragOver += new System.Windows.Forms.DragEventHandler(this.lsvJoin_DragOver);
-      componentResourceManager.ApplyResources((object) this.clhJoinFile, "clhJoinFile");
-      componentResourceManager.ApplyResources((object) this.clhJoinSize, "clhJoinSize");
-      componentResourceManager.ApplyResources((object) this.tlsJoinTool, "tlsJoinTool");
+      componentResourceManager.ApplyResources(this.clhJoinFile, "clhJoinFile");
+      componentResourceManager.ApplyResources(this.clhJoinSize, "clhJoinSize");
+      componentResourceManager.ApplyResources(this.tlsJoinTool, "tlsJoinTool");
       this.tlsJoinTool.CanOverflow = false;
       this.tlsJoinTool.GripStyle = System.Windows.Forms.ToolStripGripStyle.Hidden;
       this.tlsJoinTool.Items.AddRange(new System.Windows.Forms.ToolStripItem[3]
       {
-        (System.Windows.Forms.ToolStripItem) this.tslJoinFile,
-        (System.Windows.Forms.ToolStripItem) this.tstJoinFile,
-        (System.Windows.Forms.ToolStripItem) this.tsbJoinSearch
+        this.tslJoinFile,
+        this.tstJoinFile,
+        this.tsbJoinSearch
       });
       this.tlsJoinTool.Name = "tlsJoinTool";
       this.tslJoinFile.Name = "tslJoinFile";
-      componentResourceManager.ApplyResources((object) this.tslJoinFile, "tslJoinFile");
-      componentResourceManager.ApplyResources((object) this.tstJoinFile, "tstJoinFile");
+      componentResourceManager.ApplyResources(this.tslJoinFile, "tslJoinFile");
+      componentResourceManager.ApplyResources(this.tstJoinFile, "tstJoinFile");
       this.tstJoinFile.Name = "tstJoinFile";
       this.tstJoinFile.TextChanged += new System.EventHandler(this.tstJoinFile_TextChanged);
       this.tsbJoinSearch.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
-      this.tsbJoinSearch.Image = (System.Drawing.Image) global::Visual_File_Splitter.Properties.Resources.Search_16x16;
-      componentResourceManager.ApplyResources((object) this.tsbJoinSearch, "tsbJoinSearch");
+      this.tsbJoinSearch.Image = global::Visual_File_Splitter.Properties.Resources.Search_16x16;
+      componentResourceManager.ApplyResources(this.tsbJoinSearch, "tsbJoinSearch");
       this.tsbJoinSearch.Name = "tsbJoinSearch";
       this.tsbJoinSearch.Click += new System.EventHandler(this.tsbJoinSearch_Click);
-      componentResourceManager.ApplyResources((object) this.ofdSplit, "ofdSplit");
-      componentResourceManager.ApplyResources((object) this.ofdJoin, "ofdJoin");
+      componentResourceManager.ApplyResources(this.ofdSplit, "ofdSplit");
+      componentResourceManager.ApplyResources(this.ofdJoin, "ofdJoin");
       this.ofdJoin.Multiselect = true;
-      componentResourceManager.ApplyResources((object) this.sfdJoin, "sfdJoin");
-      componentResourceManager.ApplyResources((object) this.fbdSplit, "fbdSplit");
-      componentResourceManager.ApplyResources((object) this, "$this");
+      componentResourceManager.ApplyResources(this.sfdJoin, "sfdJoin");
+      componentResourceManager.ApplyResources(this.fbdSplit, "fbdSplit");
+      componentResourceManager.ApplyResources(this, "$this");
       this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-      this.Controls.Add((System.Windows.Forms.Control) this.panJoin);
-      this.Controls.Add((System.Windows.Forms.Control) this.panSplit);
-      this.Controls.Add((System.Windows.Forms.Control) this.sstStatus);
-      this.Controls.Add((System.Windows.Forms.Control) this.tlsTools);
-      this.Controls.Add((System.Windows.Forms.Control) this.menMenu);
+      this.Controls.Add(this.panJoin);
+      this.Controls.Add(this.panSplit);
+      this.Controls.Add(this.sstStatus);
+      this.Controls.Add(this.tlsTools);
+      this.Controls.Add(this.menMenu);
       this.MainMenuStrip = this.menMenu;
       this.Name = "VisualFileSplitterWindow";
       this.Load += new System.EventHandler(this.frmVisualFileSplitter_Load);
