@@ -50,7 +50,7 @@ namespace Visual_File_Splitter
         private void frmVisualFileSplitter_Load(object sender, EventArgs e)
         {
             FN.MainForm = this;
-            BInfo.Info.AddUBSItems((MenuStrip)MainMenuStrip);
+            BInfo.Info.AddUBSItems(MainMenuStrip);
             if (!Program.FormBounds.HasValue)
             {
                 var winRect = Settings.Default.WinRect;
@@ -94,7 +94,7 @@ namespace Visual_File_Splitter
 
             foreach (var size in Settings.Default.Sizes)
             {
-                tscSplitSplitter.Items.Add(new FN.ComboBoxItem((string)size));
+                tscSplitSplitter.Items.Add(new FN.ComboBoxItem(size));
             }
 
             tscSplitSplitter.SelectedIndex = 0;
@@ -108,14 +108,12 @@ namespace Visual_File_Splitter
             if (commandLineArgs.Length > 1)
             {
                 FN.SetPanel(VFSSiteInfo.Join);
-                var num = 1;
-                int num2;
+                var index = 1;
                 do
                 {
-                    FN.AddJoinFile(commandLineArgs[num]);
-                    num2 = num + 1;
-                    num = num2;
-                } while (num2 < commandLineArgs.Length);
+                    FN.AddJoinFile(commandLineArgs[index]);
+                    index++;
+                } while (index < commandLineArgs.Length);
 
                 FN.JoinForward();
                 FN.SetStatus();
@@ -140,13 +138,13 @@ namespace Visual_File_Splitter
         {
             // The file box takes up whatever width is left on the split toolbar after all other
             // visible items. The 4 pixels allow for the strip's padding.
-            var num = tlsSplitTool.Width - 4;
+            var width = tlsSplitTool.Width - 4;
             foreach (ToolStripItem toolStripItem in tlsSplitTool.Items)
             {
-                if (toolStripItem.Visible && toolStripItem.Name != "tstSplitFile") num -= toolStripItem.Width;
+                if (toolStripItem.Visible && toolStripItem.Name != "tstSplitFile") width -= toolStripItem.Width;
             }
 
-            tstSplitFile.Width = num;
+            tstSplitFile.Width = width;
             tstJoinFile.Width = tlsJoinTool.Width - tsbJoinSearch.Width - tslJoinFile.Width - 4;
             FN.ReSizeSplit();
             FN.ReSizeJoin();
@@ -163,8 +161,7 @@ namespace Visual_File_Splitter
         {
             // The Open command depends on the view. Split takes one source file, while Join adds
             // every selected piece and points both join dialogs at that folder.
-            var flag = (int)oSiteInfo == (int)VFSSiteInfo.Split;
-            if (flag)
+            if (oSiteInfo == VFSSiteInfo.Split)
             {
                 if (ofdSplit.ShowDialog(this) == DialogResult.OK)
                 {
@@ -190,8 +187,7 @@ namespace Visual_File_Splitter
 
         private void menCreate_Click(object sender, EventArgs e)
         {
-            var flag = (int)oSiteInfo == (int)VFSSiteInfo.Split;
-            if (flag)
+            if (oSiteInfo == VFSSiteInfo.Split)
             {
                 FN.CreateSplit();
             }
@@ -211,15 +207,13 @@ namespace Visual_File_Splitter
         private void menRemove_Click(object sender, EventArgs e)
         {
             var currentList = FN.CurrentList;
-            var flag = currentList.SelectedItems.Count != 0;
-            if (flag)
+            if (currentList.SelectedItems.Count != 0)
             {
                 // Removes from the end backward, so a removal never shifts the indexes still left
                 // to visit.
                 for (var i = currentList.Items.Count - 1; i >= 0; i--)
                 {
-                    var flag2 = currentList.Items[i].Selected;
-                    if (flag2)
+                    if (currentList.Items[i].Selected)
                     {
                         currentList.Items.RemoveAt(i);
                     }
@@ -233,8 +227,7 @@ namespace Visual_File_Splitter
         private void menUpstairs_Click(object sender, EventArgs e)
         {
             var currentList = FN.CurrentList;
-            var flag = currentList.SelectedItems.Count != 0;
-            if (flag)
+            if (currentList.SelectedItems.Count != 0)
             {
                 foreach (ListViewItem listViewItem in currentList.SelectedItems)
                 {
@@ -254,8 +247,7 @@ namespace Visual_File_Splitter
         private void menDownward_Click(object sender, EventArgs e)
         {
             var currentList = FN.CurrentList;
-            var flag = currentList.SelectedItems.Count != 0;
-            if (flag)
+            if (currentList.SelectedItems.Count != 0)
             {
                 for (var i = currentList.SelectedItems.Count - 1; i >= 0; i--)
                 {
@@ -324,7 +316,7 @@ namespace Visual_File_Splitter
             var currentLang = Settings.Default.LangID;
             // Opens the help file next to the executable, named after the language ID. For
             // example, "tool.exe" with "de" opens "tool.de.chm".
-            Help.ShowHelpIndex(this, $@"{Path.ChangeExtension(Application.ExecutablePath, $".{currentLang}.chm")}");
+            Help.ShowHelpIndex(this, Path.ChangeExtension(Application.ExecutablePath, $".{currentLang}.chm"));
         }
 
         private void tstSplitFile_TextChanged(object sender, EventArgs e)
@@ -333,27 +325,25 @@ namespace Visual_File_Splitter
             // is asked again.
             sSplitFolder = null;
             var text = tstSplitFile.Text;
-            var flag = File.Exists(text);
-            var flag2 = flag;
-            if (flag2)
+            var exists = File.Exists(text);
+            if (exists)
             {
                 var length = new FileInfo(text).Length;
-                var num = 0;
-                while (num < tscSplitSplitter.Items.Count)
+                var index = 0;
+                while (index < tscSplitSplitter.Items.Count)
                 {
-                    var comboBoxItem = (FN.ComboBoxItem)tscSplitSplitter.Items[num];
+                    var comboBoxItem = (FN.ComboBoxItem)tscSplitSplitter.Items[index];
                     // Picks the first size entry that yields at most 999 pieces, which matches the
                     // 999 maximum of the piece-count spinner. Entries are tried in list order, so
                     // the list should run from small to large. If no entry fits, the selection
                     // stays unchanged.
-                    var flag3 = length / comboBoxItem.Size <= 999L;
-                    if (flag3)
+                    if (length / comboBoxItem.Size <= 999L)
                     {
-                        tscSplitSplitter.SelectedIndex = num;
+                        tscSplitSplitter.SelectedIndex = index;
                         break;
                     }
 
-                    num++;
+                    index++;
                 }
 
                 FN.SetSplitItems();
@@ -365,7 +355,7 @@ namespace Visual_File_Splitter
             }
 
             // The split source box is shown in red when the file does not exist.
-            tstSplitFile.ForeColor = flag ? SystemColors.WindowText : Color.Red;
+            tstSplitFile.ForeColor = exists ? SystemColors.WindowText : Color.Red;
             FN.SetMenu();
         }
 
@@ -409,8 +399,7 @@ namespace Visual_File_Splitter
 
         private void lsvJoin_DragOver(object sender, DragEventArgs e)
         {
-            var dataPresent = e.Data.GetDataPresent(DataFormats.FileDrop);
-            if (dataPresent)
+            if (e.Data.GetDataPresent(DataFormats.FileDrop))
             {
                 e.Effect = DragDropEffects.Move;
             }
@@ -418,17 +407,16 @@ namespace Visual_File_Splitter
 
         private void lsvJoin_DragDrop(object sender, DragEventArgs e)
         {
-            var dataPresent = e.Data.GetDataPresent(DataFormats.FileDrop);
-            if (dataPresent)
+            if (e.Data.GetDataPresent(DataFormats.FileDrop))
             {
-                var array = (string[])e.Data.GetData(DataFormats.FileDrop);
+                var filePaths = (string[])e.Data.GetData(DataFormats.FileDrop);
                 // With DelByDragDrop set, a drop replaces the join list instead of adding to it.
                 if (Settings.Default.DelByDragDrop)
                 {
                     lsvJoin.Items.Clear();
                 }
 
-                foreach (var filePath in array)
+                foreach (var filePath in filePaths)
                 {
                     FN.AddJoinFile(filePath);
                 }
