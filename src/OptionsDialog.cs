@@ -329,7 +329,7 @@ namespace Visual_File_Splitter
 
 			#region SplitSettings
 
-			bool splitSetiings = ckbOutFolderQuestionAlways.Checked != Properties.Settings.Default.OutFolderQuestionAlways || ckbOutputFolder.Checked != Properties.Settings.Default.OutputFolder ||
+			bool splitSettings = ckbOutFolderQuestionAlways.Checked != Properties.Settings.Default.OutFolderQuestionAlways || ckbOutputFolder.Checked != Properties.Settings.Default.OutputFolder ||
 				txtSplitDefaultFolder.Text != Properties.Settings.Default.SplitFolder || brgSplittingType.SelectedIndex != Properties.Settings.Default.Splitting ||
 				ckbCreateVfs.Checked != Properties.Settings.Default.FileTypeVfs || ckbBatch.Checked != Properties.Settings.Default.BatchBat || clbSplitBatchSettings.GetItemChecked(0) != Properties.Settings.Default.BatchOverwrite ||
 				clbSplitBatchSettings.GetItemChecked(1) != Properties.Settings.Default.BatchCheckFiles || clbSplitBatchSettings.GetItemChecked(2) != Properties.Settings.Default.BatchDelete ||
@@ -354,7 +354,7 @@ namespace Visual_File_Splitter
 
 			// OK is enabled when at least one group differs from the saved settings, and disabled
 			// when none does.
-			btnOK.Enabled = languageSettings || splitSetiings || joinSettings || sizeSettings;
+			btnOK.Enabled = languageSettings || splitSettings || joinSettings || sizeSettings;
 		}
 		#endregion // private void Item_Changed(object sender, EventArgs e)
 
