@@ -57,7 +57,7 @@ namespace Visual_File_Splitter
 
             // An entry needs a name. When editing, the name is read-only, so only a changed size
             // enables OK.
-            btnOK.Enabled = name.Length != 0 && ((name != _name) || ((Decimal)nudByte.Value != _bytes));
+            btnOK.Enabled = name.Length != 0 && ((name != _name) || (nudByte.Value != _bytes));
         }
 
         private void btnOK_Click(Object sender, EventArgs e)
