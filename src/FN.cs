@@ -193,10 +193,10 @@ namespace Visual_File_Splitter
         }
         else    // Mode by Size
         {
-          ComboBoxItem? o = (ComboBoxItem?)MainForm.tscSplitSplitter.SelectedItem;
-          if (o != null)
+          ComboBoxItem? item = (ComboBoxItem?)MainForm.tscSplitSplitter.SelectedItem;
+          if (item != null)
           {
-            long splitSize = o.Value.Size;
+            long splitSize = item.Value.Size;
             if (splitLength != 0 && splitSize != 0)
             {
               // A size split needing more than 999 pieces is rejected before any item is listed,
@@ -573,9 +573,9 @@ namespace Visual_File_Splitter
         sb.AppendFormat("ECHO {0}", Resources.BatAllPresent); sb.AppendLine();
 
         if (Settings.Default.BatchCheckFiles)
-          foreach (string trs in fileNames)
+          foreach (string fileName in fileNames)
           {
-            sb.AppendFormat("IF NOT EXIST \"{0}\" GOTO Error", trs);
+            sb.AppendFormat("IF NOT EXIST \"{0}\" GOTO Error", fileName);
             sb.AppendLine();
           }
       }
